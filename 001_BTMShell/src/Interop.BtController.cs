@@ -18,11 +18,11 @@ namespace BTMShell {
         /// these numbers; renumbering them breaks callers that use IDispatch.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Connect([System.Runtime.InteropServices.InAttribute()] object[] RemoteDeviceAddress, [System.Runtime.InteropServices.InAttribute()] byte remoteServiceChannelNumber);
         
         [System.Runtime.InteropServices.DispIdAttribute(2)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Disconnect();
         
         /// <summary>
@@ -31,7 +31,7 @@ namespace BTMShell {
         /// alone.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(5)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern IStream BackupPhonebook();
         
@@ -40,7 +40,7 @@ namespace BTMShell {
         /// The caller writes the data into the returned stream.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(6)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         public virtual extern IStream RestorePhonebook([System.Runtime.InteropServices.InAttribute()] uint RestoreSize);
         
@@ -49,8 +49,10 @@ namespace BTMShell {
         /// pass an object that implements that coclass interface.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(8)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void RaisePBAPFileInfoChanged([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] CBTPBAPFileInfo fileInfo);
+        
+        public virtual extern event IBTPBAPClientEvents_PBAPFileInfoChangedEventHandler PBAPFileInfoChanged;
     }
     
     /// <summary>
@@ -67,7 +69,7 @@ namespace BTMShell {
         /// DispId 9 must stay in step with the IBTOBEXFileInfo dispatch table in the type library.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(9)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Abort();
     }
 
@@ -85,14 +87,14 @@ namespace BTMShell {
             /// RemoteRead fills a single out byte, so it marshals one byte only; to read a buffer,
             /// go through the IStream interface, where the marshalling of the pointer is declared.
             /// </summary>
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             public virtual extern void RemoteRead([System.Runtime.InteropServices.OutAttribute()] out byte pv, [System.Runtime.InteropServices.InAttribute()] uint cb, [System.Runtime.InteropServices.OutAttribute()] out uint pcbRead);
             
             /// <summary>
             /// pv is passed by reference to the first byte of the caller's buffer; cb must not
             /// exceed the buffer length, because the count is taken as given.
             /// </summary>
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             public virtual extern void RemoteWrite([System.Runtime.InteropServices.InAttribute()] ref byte pv, [System.Runtime.InteropServices.InAttribute()] uint cb, [System.Runtime.InteropServices.OutAttribute()] out uint pcbWritten);
             
             /// <summary>
@@ -100,42 +102,42 @@ namespace BTMShell {
             /// 2 for the end. For example, a dlibMove of -10 with origin 2 lands 10 bytes before
             /// the end.
             /// </summary>
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             public virtual extern void RemoteSeek([System.Runtime.InteropServices.InAttribute()] _LARGE_INTEGER dlibMove, [System.Runtime.InteropServices.InAttribute()] uint dwOrigin, [System.Runtime.InteropServices.OutAttribute()] out _ULARGE_INTEGER plibNewPosition);
             
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             public virtual extern void SetSize([System.Runtime.InteropServices.InAttribute()] _ULARGE_INTEGER libNewSize);
             
             /// <summary>
             /// cb is a 64-bit unsigned count; pcbRead and pcbWritten report how much actually moved
             /// and can be smaller than cb once the end of the stream is reached.
             /// </summary>
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             public virtual extern void RemoteCopyTo([System.Runtime.InteropServices.InAttribute()][System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] IStream pstm, [System.Runtime.InteropServices.InAttribute()] _ULARGE_INTEGER cb, [System.Runtime.InteropServices.OutAttribute()] out _ULARGE_INTEGER pcbRead, [System.Runtime.InteropServices.OutAttribute()] out _ULARGE_INTEGER pcbWritten);
             
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             public virtual extern void Commit([System.Runtime.InteropServices.InAttribute()] uint grfCommitFlags);
             
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             public virtual extern void Revert();
             
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             public virtual extern void LockRegion([System.Runtime.InteropServices.InAttribute()] _ULARGE_INTEGER libOffset, [System.Runtime.InteropServices.InAttribute()] _ULARGE_INTEGER cb, [System.Runtime.InteropServices.InAttribute()] uint dwLockType);
             
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             public virtual extern void UnlockRegion([System.Runtime.InteropServices.InAttribute()] _ULARGE_INTEGER libOffset, [System.Runtime.InteropServices.InAttribute()] _ULARGE_INTEGER cb, [System.Runtime.InteropServices.InAttribute()] uint dwLockType);
             
             /// <summary>
             /// grfStatFlag chooses whether the name is filled into tagSTATSTG; when a name comes
             /// back, it is memory owned by the caller under COM rules.
             /// </summary>
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             public virtual extern void Stat([System.Runtime.InteropServices.OutAttribute()] out tagSTATSTG pstatstg, [System.Runtime.InteropServices.InAttribute()] uint grfStatFlag);
             
             /// <summary>
             /// The clone is a separate IStream over the same data with its own seek pointer.
             /// </summary>
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             public virtual extern void Clone([System.Runtime.InteropServices.OutAttribute()][System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] out IStream ppstm);
         }
 
@@ -149,37 +151,37 @@ namespace BTMShell {
         [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
         public class CBTPhonebookRestoreStreamClass : IStream, CBTPhonebookRestoreStream {
             
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             public virtual extern void RemoteRead([System.Runtime.InteropServices.OutAttribute()] out byte pv, [System.Runtime.InteropServices.InAttribute()] uint cb, [System.Runtime.InteropServices.OutAttribute()] out uint pcbRead);
             
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             public virtual extern void RemoteWrite([System.Runtime.InteropServices.InAttribute()] ref byte pv, [System.Runtime.InteropServices.InAttribute()] uint cb, [System.Runtime.InteropServices.OutAttribute()] out uint pcbWritten);
             
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             public virtual extern void RemoteSeek([System.Runtime.InteropServices.InAttribute()] _LARGE_INTEGER dlibMove, [System.Runtime.InteropServices.InAttribute()] uint dwOrigin, [System.Runtime.InteropServices.OutAttribute()] out _ULARGE_INTEGER plibNewPosition);
             
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             public virtual extern void SetSize([System.Runtime.InteropServices.InAttribute()] _ULARGE_INTEGER libNewSize);
             
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             public virtual extern void RemoteCopyTo([System.Runtime.InteropServices.InAttribute()][System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] IStream pstm, [System.Runtime.InteropServices.InAttribute()] _ULARGE_INTEGER cb, [System.Runtime.InteropServices.OutAttribute()] out _ULARGE_INTEGER pcbRead, [System.Runtime.InteropServices.OutAttribute()] out _ULARGE_INTEGER pcbWritten);
             
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             public virtual extern void Commit([System.Runtime.InteropServices.InAttribute()] uint grfCommitFlags);
             
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             public virtual extern void Revert();
             
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             public virtual extern void LockRegion([System.Runtime.InteropServices.InAttribute()] _ULARGE_INTEGER libOffset, [System.Runtime.InteropServices.InAttribute()] _ULARGE_INTEGER cb, [System.Runtime.InteropServices.InAttribute()] uint dwLockType);
             
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             public virtual extern void UnlockRegion([System.Runtime.InteropServices.InAttribute()] _ULARGE_INTEGER libOffset, [System.Runtime.InteropServices.InAttribute()] _ULARGE_INTEGER cb, [System.Runtime.InteropServices.InAttribute()] uint dwLockType);
             
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             public virtual extern void Stat([System.Runtime.InteropServices.OutAttribute()] out tagSTATSTG pstatstg, [System.Runtime.InteropServices.InAttribute()] uint grfStatFlag);
             
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             public virtual extern void Clone([System.Runtime.InteropServices.OutAttribute()][System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] out IStream ppstm);
         }
 
@@ -196,7 +198,7 @@ namespace BTMShell {
         /// pAddress uses the same object-array address form as the PBAP connect calls.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void StartVDPPlayer([System.Runtime.InteropServices.InAttribute()] object[] pAddress);
     }
 
@@ -211,15 +213,15 @@ namespace BTMShell {
     public class CBTSyncHelperClass : IBTSyncHelper, CBTSyncHelper {
         
         [System.Runtime.InteropServices.DispIdAttribute(1)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void StartPBAPBackup([System.Runtime.InteropServices.InAttribute()][System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name, [System.Runtime.InteropServices.InAttribute()] object[] RemoteDeviceAddress, [System.Runtime.InteropServices.InAttribute()] byte remoteServiceChannelNumber);
         
         [System.Runtime.InteropServices.DispIdAttribute(2)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void StartBackup([System.Runtime.InteropServices.InAttribute()][System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name, [System.Runtime.InteropServices.InAttribute()] object[] RemoteDeviceAddress, [System.Runtime.InteropServices.InAttribute()] byte remoteServiceChannelNumber);
         
         [System.Runtime.InteropServices.DispIdAttribute(3)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void StartRestore([System.Runtime.InteropServices.InAttribute()][System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name, [System.Runtime.InteropServices.InAttribute()] object[] RemoteDeviceAddress, [System.Runtime.InteropServices.InAttribute()] byte remoteServiceChannelNumber);
         
         /// <summary>
@@ -227,7 +229,7 @@ namespace BTMShell {
         /// can be expressed.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(4)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void StartPBAPBackupEx([System.Runtime.InteropServices.InAttribute()] object[] RemoteDeviceAddress, [System.Runtime.InteropServices.InAttribute()] byte remoteServiceChannelNumber, [System.Runtime.InteropServices.InAttribute()] byte supportedPbapStorages);
         
         /// <summary>
@@ -236,11 +238,11 @@ namespace BTMShell {
         /// configured.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(5)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void ConfigurePBAPBackupOperation([System.Runtime.InteropServices.InAttribute()] object[] RemoteDeviceAddress, [System.Runtime.InteropServices.InAttribute()] byte remoteServiceChannelNumber, [System.Runtime.InteropServices.InAttribute()] byte supportedPbapStorages);
         
         [System.Runtime.InteropServices.DispIdAttribute(6)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void CompletePBAPBackupOperation();
     }
 
@@ -258,11 +260,11 @@ namespace BTMShell {
             /// The JPEG comes back as an out IStream that the caller owns and must release.
             /// </summary>
             [System.Runtime.InteropServices.DispIdAttribute(1)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             public virtual extern void ConvertBMPToJPEG([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)][System.Runtime.InteropServices.ComAliasNameAttribute("stdole.IPictureDisp")] stdole.IPictureDisp pPicture, [System.Runtime.InteropServices.OutAttribute()][System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] out IStream ppStream);
             
             [System.Runtime.InteropServices.DispIdAttribute(2)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             public virtual extern void ConvertJPEGToBMP([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] IStream pStream, [System.Runtime.InteropServices.OutAttribute()][System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)][System.Runtime.InteropServices.ComAliasNameAttribute("stdole.IPictureDisp")] out stdole.IPictureDisp ppPicture);
         }
 
@@ -277,7 +279,7 @@ namespace BTMShell {
             /// out as a BSTR.
             /// </summary>
             [System.Runtime.InteropServices.DispIdAttribute(1)]
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             public virtual extern void GetThumbnail([System.Runtime.InteropServices.InAttribute()][System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrPath, [System.Runtime.InteropServices.InAttribute()] int lWidth, [System.Runtime.InteropServices.InAttribute()] int lHeight, [System.Runtime.InteropServices.OutAttribute()][System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)][System.Runtime.InteropServices.ComAliasNameAttribute("stdole.IPictureDisp")] out stdole.IPictureDisp ppPicture);
         }
 
@@ -296,10 +298,10 @@ namespace BTMShell {
             /// pointer-sized, so a 64-bit process cannot pass a full pointer through these
             /// parameters.
             /// </summary>
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             public virtual extern void AddPages([System.Runtime.InteropServices.InAttribute()][System.Runtime.InteropServices.ComAliasNameAttribute("BTMShell.LONG_PTR")] int pfnAddPage, [System.Runtime.InteropServices.InAttribute()][System.Runtime.InteropServices.ComAliasNameAttribute("BTMShell.LONG_PTR")] int lParam);
             
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             public virtual extern void ReplacePage([System.Runtime.InteropServices.InAttribute()] uint uPageID, [System.Runtime.InteropServices.InAttribute()][System.Runtime.InteropServices.ComAliasNameAttribute("BTMShell.LONG_PTR")] int pfnReplaceWith, [System.Runtime.InteropServices.InAttribute()][System.Runtime.InteropServices.ComAliasNameAttribute("BTMShell.LONG_PTR")] int lParam);
         }
 
@@ -313,19 +315,19 @@ namespace BTMShell {
         [System.Runtime.InteropServices.ComConversionLossAttribute()]
         public interface IAdviseSink {
             
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             void RemoteOnDataChange([System.Runtime.InteropServices.InAttribute()] ref tagFORMATETC pformatetc, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("BTMShell.wireASYNC_STGMEDIUM")] System.IntPtr pstgmed);
             
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             void RemoteOnViewChange([System.Runtime.InteropServices.InAttribute()] uint dwAspect, [System.Runtime.InteropServices.InAttribute()] int lindex);
             
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             void RemoteOnRename([System.Runtime.InteropServices.InAttribute()][System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] IMoniker pmk);
             
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             void RemoteOnSave();
             
-            [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             void RemoteOnClose();
         }
 
@@ -338,11 +340,11 @@ namespace BTMShell {
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
     public interface IBTBPPClient {
         [System.Runtime.InteropServices.DispIdAttribute(1)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Connect([System.Runtime.InteropServices.InAttribute()] object[] RemoteDeviceAddress, [System.Runtime.InteropServices.InAttribute()] byte remoteServiceChannelNumber);
         
         [System.Runtime.InteropServices.DispIdAttribute(2)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Disconnect();
         
         /// <summary>
@@ -350,12 +352,12 @@ namespace BTMShell {
         /// into the returned stream.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(6)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         IStream PrintImage([System.Runtime.InteropServices.InAttribute()][System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string imageName, [System.Runtime.InteropServices.InAttribute()] uint imageSize);
         
         [System.Runtime.InteropServices.DispIdAttribute(7)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         IStream PrintFileWithFormat([System.Runtime.InteropServices.InAttribute()][System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string imageName, 
                                                         [System.Runtime.InteropServices.InAttribute()] uint imageSize, [System.Runtime.InteropServices.InAttribute()] BT_BPP_FORMAT format);
@@ -366,7 +368,7 @@ namespace BTMShell {
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
     public interface IBTBPPHelper {
         [System.Runtime.InteropServices.DispIdAttribute(1)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void PrintFile([System.Runtime.InteropServices.InAttribute()][System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrName, 
                                                       [System.Runtime.InteropServices.InAttribute()] object[]
                                                       saDeviceAddress, [System.Runtime.InteropServices.InAttribute()] byte saChannelNumber);
@@ -376,13 +378,13 @@ namespace BTMShell {
         /// any other value means true.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(2)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void PrintFileEx([System.Runtime.InteropServices.InAttribute()][System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrName, 
                                                         [System.Runtime.InteropServices.InAttribute()] object[]
                                                         saDeviceAddress, [System.Runtime.InteropServices.InAttribute()] byte saChannelNumber, [System.Runtime.InteropServices.InAttribute()] int bDeleteAfterPrint);
         
         [System.Runtime.InteropServices.DispIdAttribute(3)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void PrintFileExWithFormat([System.Runtime.InteropServices.InAttribute()][System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrName,
                                                                   [System.Runtime.InteropServices.InAttribute()] object[]
                                                                   saDeviceAddress, [System.Runtime.InteropServices.InAttribute()] byte saChannelNumber, [System.Runtime.InteropServices.InAttribute()] int bDeleteAfterPrint, 
@@ -398,20 +400,20 @@ namespace BTMShell {
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
     public interface IBTBackupClient {
         [System.Runtime.InteropServices.DispIdAttribute(1)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Connect([System.Runtime.InteropServices.InAttribute()] object[] RemoteDeviceAddress, [System.Runtime.InteropServices.InAttribute()] byte remoteServiceChannelNumber);
         
         [System.Runtime.InteropServices.DispIdAttribute(2)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void Disconnect();
         
         [System.Runtime.InteropServices.DispIdAttribute(5)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         IStream BackupPhonebook();
         
         [System.Runtime.InteropServices.DispIdAttribute(6)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         IStream RestorePhonebook([System.Runtime.InteropServices.InAttribute()] uint RestoreSize);
     }
@@ -427,7 +429,7 @@ namespace BTMShell {
     public interface IBTBatteryStatusEvents {
         
         [System.Runtime.InteropServices.DispIdAttribute(1)]
-        [System.Runtime.InteropServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void BatteryStatusDeviceChanged();
     }
 }

@@ -142,6 +142,7 @@ namespace BTMShell
         public virtual extern void Stat(out tagSTATSTG pstatstg, [In] uint grfStatFlag);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void UnlockRegion([In] _ULARGE_INTEGER libOffset, [In] _ULARGE_INTEGER cb, [In] uint dwLockType);
+        public virtual extern event IBTFTPDownloadStreamEvents_OnProgressEventHandler OnProgress;
     }
 
     [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, Guid("78833712-62C2-46C6-A4C9-39BDB48DEFD8")]
