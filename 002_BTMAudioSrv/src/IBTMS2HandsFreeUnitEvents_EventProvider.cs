@@ -865,6 +865,36 @@ namespace BTMAudioSrv
 		    m_ConnectionPointContainer = (IConnectionPointContainer)container;
 	    }
 	    
+	    /// <summary>
+	    /// Run by Dispose, or by the collector. Unadvises every sink still in the list by its
+	    /// cookie and releases the connection point, under the same lock as add and remove. A
+	    /// finalizer must not throw, so any failure is swallowed.
+	    /// </summary>
+	    ~IBTMS2HandsFreeUnitEvents_EventProvider()
+	    {
+		    Monitor.Enter(this);
+		    try
+		    {
+			    if (m_ConnectionPoint != null)
+			    {
+				    int cnt = m_aEventSinkHelpers.Count;
+				    for (int i = 0; i < cnt; i++)
+				    {
+					    IBTMS2HandsFreeUnitEvents_SinkHelper tmp = (IBTMS2HandsFreeUnitEvents_SinkHelper)m_aEventSinkHelpers[i];
+					    m_ConnectionPoint.Unadvise(tmp.m_dwCookie);
+				    }
+				    Marshal.ReleaseComObject(m_ConnectionPoint);
+			    }
+		    }
+		    catch (Exception)
+		    {
+		    }
+		    finally
+		    {
+			    Monitor.Exit(this);
+		    }
+	    }
+	    
 	    #pragma warning disable 108
 	    public void Dispose()
 	    #pragma warning restore 108

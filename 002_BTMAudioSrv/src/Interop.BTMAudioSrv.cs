@@ -177,6 +177,8 @@ namespace BTMAudioSrv
         [System.Runtime.InteropServices.DispId(5)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void Command([System.Runtime.InteropServices.In()] BT_MEDIA_CONTROL_CODE Command);
+
+        public virtual extern event IBTRemoteControlEvents_RemoteControlIndicationEventHandler RemoteControlIndication;
     }
 
     /// <summary>
@@ -612,5 +614,68 @@ namespace BTMAudioSrv
         public virtual extern void RCVSCommand(
             [System.Runtime.InteropServices.In()] BT_MEDIA_VS_COMMAND eCommand, 
             [System.Runtime.InteropServices.In()] object[] pInParameters);
+        public virtual extern event IBTMediaServiceEvents_MediaServiceStateChangedEventHandler MediaServiceStateChanged;
+
+        public virtual extern event IBTMediaServiceEvents_A2DPConnectionStateChangedEventHandler A2DPConnectionStateChanged;
+
+        public virtual extern event IBTMediaServiceEvents_MediaControlEventHandler MediaControl;
+
+        public virtual extern event IBTMediaServiceEvents_AGPConnectionStateChangedEventHandler AGPConnectionStateChanged;
+
+        public virtual extern event IBTMediaServiceEvents_HFAGConnectionStateChangedEventHandler HFAGConnectionStateChanged;
+
+        public virtual extern event IBTMediaServiceEvents_HFAGCallStatusChangedEventHandler HFAGCallStatusChanged;
+
+        public virtual extern event IBTMediaServiceEvents_HFAGPropertiesRequestedEventHandler HFAGPropertiesRequested;
+
+        public virtual extern event IBTMediaServiceEvents_HFAGDTMFRequestedEventHandler HFAGDTMFRequested;
+
+        public virtual extern event IBTMediaServiceEvents_MediaDeviceStateChangedEventHandler MediaDeviceStateChanged;
+
+        public virtual extern event IBTMediaServiceEvents_VDPConnectionStateChangedEventHandler VDPConnectionStateChanged;
+
+        public virtual extern event IBTMediaServiceEvents_AVDTProfileChangedEventHandler AVDTProfileChanged;
+
+        public virtual extern event IBTMediaServiceEvents_AVRCPPlayStatusRequestEventHandler AVRCPPlayStatusRequest;
+
+        public virtual extern event IBTMediaServiceEvents_AVRCPMediaNameRequestEventHandler AVRCPMediaNameRequest;
+
+        public virtual extern event IBTMediaServiceEvents_HFUnitConnectionStateChangedEventHandler HFUnitConnectionStateChanged;
+
+        public virtual extern event IBTMediaService2Events_VDPConnectionStateChangedEventHandler IBTMediaService2Events_Event_VDPConnectionStateChanged;
+
+        public virtual extern event IBTMS2AudioGatewayEvents_CallAcceptedEventHandler CallAccepted;
+
+        public virtual extern event IBTMS2AudioGatewayEvents_CallTerminatedEventHandler CallTerminated;
+
+        public virtual extern event IBTMS2AudioGatewayEvents_CallInitiatedEventHandler CallInitiated;
+
+        public virtual extern event IBTMS2HandsFreeUnitEvents_RegistrationStatusChangedEventHandler RegistrationStatusChanged;
+
+        public virtual extern event IBTMS2HandsFreeUnitEvents_RoamingStatusChangedEventHandler RoamingStatusChanged;
+
+        public virtual extern event IBTMS2HandsFreeUnitEvents_BatteryLevelChangedEventHandler BatteryLevelChanged;
+
+        public virtual extern event IBTMS2HandsFreeUnitEvents_SignalStrengthChangedEventHandler SignalStrengthChanged;
+
+        public virtual extern event IBTMS2HandsFreeUnitEvents_SpeakerGainChangedEventHandler SpeakerGainChanged;
+
+        public virtual extern event IBTMS2HandsFreeUnitEvents_MicrophoneGainChangedEventHandler MicrophoneGainChanged;
+
+        public virtual extern event IBTMS2HandsFreeUnitEvents_CallWaitingNotificationEventHandler CallWaitingNotification;
+
+        public virtual extern event IBTMS2HandsFreeUnitEvents_CallRingingNotificationEventHandler CallRingingNotification;
+
+        public virtual extern event IBTMS2HandsFreeUnitEvents_CallDialingNotificationEventHandler CallDialingNotification;
+
+        public virtual extern event IBTMS2HandsFreeUnitEvents_CallAlertingNotificationEventHandler CallAlertingNotification;
+
+        public virtual extern event IBTMS2HandsFreeUnitEvents_CallActiveNotificationEventHandler CallActiveNotification;
+
+        public virtual extern event IBTMS2HandsFreeUnitEvents_CallOnHoldNotificationEventHandler CallOnHoldNotification;
+
+        public virtual extern event IBTMS2HandsFreeUnitEvents_CallTerminatedNotificationEventHandler CallTerminatedNotification;
+
+        public virtual extern event IBTRemoteControlVSEvents_RCVSCommandCompleteEventHandler RCVSCommandComplete;
     }
 }

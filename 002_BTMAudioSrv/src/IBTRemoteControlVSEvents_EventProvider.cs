@@ -1,0 +1,127 @@
+namespace BTMAudioSrv
+{
+  using System.Runtime.InteropServices.ComTypes;
+  using System.Runtime.InteropServices;
+  using System;
+  using System.Collections;
+  
+  
+  /// <summary>
+  /// Bridges .NET event subscriptions to the service's connection point for IBTRemoteControlVSEvents. It keeps
+  /// one advised sink helper for each handler added.
+  /// </summary>
+  internal sealed class IBTRemoteControlVSEvents_EventProvider : IBTRemoteControlVSEvents_Event, System.IDisposable
+  {
+    
+    private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+    
+    private System.Collections.ArrayList m_aEventSinkHelpers;
+    
+    private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+    
+    /// <summary>
+    /// Runs on the first add, and again after the last remove has torn everything down.
+    /// </summary>
+    private void Init()
+    {
+      System.Guid g;
+      g = new System.Guid(new byte[] {
+                  58,
+                  78,
+                  107,
+                  208,
+                  146,
+                  201,
+                  238,
+                  64,
+                  174,
+                  9,
+                  229,
+                  180,
+                  100,
+                  171,
+                  217,
+                  167});
+      IConnectionPoint tmp;
+      tmp = null;
+      m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
+      m_ConnectionPoint = ((IConnectionPoint)(tmp));
+      m_aEventSinkHelpers = new ArrayList();
+    }
+    
+    public event IBTRemoteControlVSEvents_RCVSCommandCompleteEventHandler RCVSCommandComplete
+    {
+      add
+      {
+        System.Threading.Monitor.Enter(this);
+        try
+        {
+          if ((this.m_ConnectionPoint == null))
+          {
+            this.Init();
+          }
+          IBTRemoteControlVSEvents_SinkHelper helper;
+          helper = new IBTRemoteControlVSEvents_SinkHelper();
+          int cookie;
+          cookie = 0;
+          this.m_ConnectionPoint.Advise(helper, out cookie);
+          helper.m_dwCookie = cookie;
+          helper.m_RCVSCommandCompleteDelegate = value;
+          this.m_aEventSinkHelpers.Add(helper);
+        }
+        finally
+        {
+          System.Threading.Monitor.Exit(this);
+        }
+      }
+      remove
+      {
+        System.Threading.Monitor.Enter(this);
+        try
+        {
+          if ((this.m_aEventSinkHelpers != null))
+          {
+            int count;
+            count = this.m_aEventSinkHelpers.Count;
+            int index;
+            index = 0;
+            for (
+            ; (index < count); 
+              index = (index + 1))
+            {
+              IBTRemoteControlVSEvents_SinkHelper helper;
+              helper = ((IBTRemoteControlVSEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+              if (((helper.m_RCVSCommandCompleteDelegate != null) 
+                    && helper.m_RCVSCommandCompleteDelegate.Equals(value)))
+              {
+                this.m_aEventSinkHelpers.RemoveAt(index);
+                this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                if ((count == 1))
+                {
+                  System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                  this.m_ConnectionPoint = null;
+                  this.m_aEventSinkHelpers = null;
+                }
+                break;
+              }
+            }
+          }
+        }
+        finally
+        {
+          System.Threading.Monitor.Exit(this);
+        }
+      }
+    }
+    
+    public IBTRemoteControlVSEvents_EventProvider(object container)
+    {
+      this.m_ConnectionPointContainer = ((IConnectionPointContainer)(container));
+    }
+    
+    public void Dispose()
+    {
+      System.GC.SuppressFinalize(this);
+    }
+  }
+}
