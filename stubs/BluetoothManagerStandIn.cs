@@ -29,7 +29,7 @@ namespace Stubs
             foreach (var name in sources.Split(new[] { '\0' }, StringSplitOptions.RemoveEmptyEntries))
             {
                 var source = coclass.Assembly.GetType(name, throwOnError: true);
-                this.connectionPoints.Add(source.GUID, new ConnectionPoint(this, source));
+                this.connectionPoints.Add(source.GUID, new ConnectionPoint(source));
             }
         }
 
@@ -77,13 +77,11 @@ namespace Stubs
 
         private sealed class ConnectionPoint : IConnectionPoint
         {
-            private readonly BluetoothManagerStandIn container;
             private readonly Type source;
             private int lastCookie;
 
-            public ConnectionPoint(BluetoothManagerStandIn container, Type source)
+            public ConnectionPoint(Type source)
             {
-                this.container = container;
                 this.source = source;
             }
 
@@ -109,12 +107,12 @@ namespace Stubs
 
             public void GetConnectionInterface(out Guid pIID)
             {
-                pIID = this.source.GUID;
+                throw new NotImplementedException();
             }
 
             public void GetConnectionPointContainer(out IConnectionPointContainer ppCPC)
             {
-                ppCPC = this.container;
+                throw new NotImplementedException();
             }
 
             public void EnumConnections(out IEnumConnections ppEnum)
