@@ -79,18 +79,23 @@ public class BTMAudioSrvEventTests
         Assert.Single(service.AdvisedSinks(typeof(IBTMediaServiceEvents)));
     }
 
-    [Fact]
-    public void DisposingTheHandsFreeProviderUnadvisesEverySink()
+    [Theory]
+    [InlineData(typeof(CBTMediaServiceClass), typeof(IBTMS2HandsFreeUnitEvents_Event))]
+    [InlineData(typeof(CBTGenericPluginClass), typeof(IBTRemoteControlEvents_Event))]
+    public void DisposingAProviderUnadvisesEverySink(Type coclass, Type eventInterface)
     {
-        var service = new BluetoothManagerStandIn(typeof(CBTMediaServiceClass));
-        var handsFree = service.Bind<IBTMS2HandsFreeUnitEvents_Event>();
-        handsFree.BatteryLevelChanged += level => { };
-        handsFree.CallRingingNotification += (number, type, alert) => { };
-        Assert.Equal(2, service.AdvisedSinks(typeof(IBTMS2HandsFreeUnitEvents)).Count);
+        var server = new BluetoothManagerStandIn(coclass);
+        var events = typeof(BluetoothManagerStandIn).GetMethod(nameof(BluetoothManagerStandIn.Bind)).MakeGenericMethod(eventInterface).Invoke(server, null);
+        var source = eventInterface.GetCustomAttribute<ComEventInterfaceAttribute>().SourceInterface;
+        var recorder = new EventRecorder();
+        var e = eventInterface.GetEvents()[0];
+        e.AddEventHandler(events, recorder.HandlerFor(e, source));
+        e.AddEventHandler(events, recorder.HandlerFor(e, source));
+        Assert.Equal(2, server.AdvisedSinks(source).Count);
 
-        ((IDisposable)handsFree).Dispose();
+        ((IDisposable)events).Dispose();
 
-        Assert.Empty(service.AdvisedSinks(typeof(IBTMS2HandsFreeUnitEvents)));
+        Assert.Empty(server.AdvisedSinks(source));
     }
 
     private static object ArgumentFor(Type type, int seed)

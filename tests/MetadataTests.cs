@@ -46,5 +46,9 @@ public class MetadataTests
             Assert.True(events.IsAssignableFrom(binding.EventProvider), events.Name);
             Assert.True(binding.SourceInterface.IsImport, events.Name);
         }
+
+        // A string passed by value is never copied back, so a buffer the callee fills must be a StringBuilder.
+        var outStrings = types.SelectMany(t => t.GetMethods()).SelectMany(m => m.GetParameters()).Where(p => p.IsOut && p.ParameterType == typeof(string));
+        Assert.Empty(outStrings.Select(p => p.Member.DeclaringType.Name + "." + p.Member.Name + "(" + p.Name + ")"));
     }
 }

@@ -154,7 +154,7 @@ namespace BTMShell {
             [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.ComAliasNameAttribute("BTMShell.UINT_PTR")] uint idCmd, 
             [System.Runtime.InteropServices.InAttribute()] uint uType, 
             [System.Runtime.InteropServices.InAttribute()] ref uint pReserved, 
-            [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.LPStr)] string pszName, 
+            [System.Runtime.InteropServices.OutAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.LPStr)] System.Text.StringBuilder pszName, 
             [System.Runtime.InteropServices.InAttribute()] uint cchMax);
     }
     

@@ -88,11 +88,11 @@ namespace BTMShell
     public class CBTFTPContextMenuClass : IContextMenu, CBTFTPContextMenu
     {
         /// <summary>
-        /// pszName is an LPStr marshalled as an Out string; a managed string is immutable, so text
-        /// written by the callee into this buffer is not seen by the caller.
+        /// pszName is an LPStr marshalled as an Out StringBuilder: the native buffer takes its
+        /// capacity, which must be at least cchMax, and the callee's text is copied back into it.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void GetCommandString([In, ComAliasName("BTMShell.UINT_PTR")] uint idCmd, [In] uint uType, [In] ref uint pReserved, [MarshalAs(UnmanagedType.LPStr), Out] string pszName, [In] uint cchMax);
+        public virtual extern void GetCommandString([In, ComAliasName("BTMShell.UINT_PTR")] uint idCmd, [In] uint uType, [In] ref uint pReserved, [MarshalAs(UnmanagedType.LPStr), Out] System.Text.StringBuilder pszName, [In] uint cchMax);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void InvokeCommand([In] ref _CMINVOKECOMMANDINFO pici);
         /// <summary>

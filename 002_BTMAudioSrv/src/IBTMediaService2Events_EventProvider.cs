@@ -119,8 +119,44 @@ namespace BTMAudioSrv
       this.m_ConnectionPointContainer = ((IConnectionPointContainer)(container));
     }
     
+    /// <summary>
+    /// Run by Dispose, or by the collector: unadvises every sink still in the list and releases
+    /// the connection point. A finalizer must not throw, so any failure is swallowed.
+    /// </summary>
+    ~IBTMediaService2Events_EventProvider()
+    {
+      System.Threading.Monitor.Enter(this);
+      try
+      {
+        if ((this.m_ConnectionPoint != null))
+        {
+          int count;
+          count = this.m_aEventSinkHelpers.Count;
+          int index;
+          index = 0;
+          for (
+          ; (index < count); 
+            index = (index + 1))
+          {
+            IBTMediaService2Events_SinkHelper helper;
+            helper = ((IBTMediaService2Events_SinkHelper)(this.m_aEventSinkHelpers[index]));
+            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+          }
+          System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+        }
+      }
+      catch (System.Exception)
+      {
+      }
+      finally
+      {
+        System.Threading.Monitor.Exit(this);
+      }
+    }
+    
     public void Dispose()
     {
+      typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
       System.GC.SuppressFinalize(this);
     }
   }
