@@ -23,8 +23,7 @@ public class BTMAudioSrvEventTests
     public void EveryEventReachesItsOwnHandlerOnce(Type coclass, Type eventInterface)
     {
         var server = new BluetoothManagerStandIn(coclass);
-        var events = typeof(BluetoothManagerStandIn).GetMethod(nameof(BluetoothManagerStandIn.Bind)).MakeGenericMethod(eventInterface).Invoke(server, null);
-        var source = eventInterface.GetCustomAttribute<ComEventInterfaceAttribute>().SourceInterface;
+        var (events, source) = Bind(server, eventInterface);
         var recorder = new EventRecorder();
         var handlers = eventInterface.GetEvents().Select(e => (Event: e, Handler: recorder.HandlerFor(e, source))).ToList();
         foreach (var (e, handler) in handlers)
@@ -85,8 +84,7 @@ public class BTMAudioSrvEventTests
     public void DisposingAProviderUnadvisesEverySink(Type coclass, Type eventInterface)
     {
         var server = new BluetoothManagerStandIn(coclass);
-        var events = typeof(BluetoothManagerStandIn).GetMethod(nameof(BluetoothManagerStandIn.Bind)).MakeGenericMethod(eventInterface).Invoke(server, null);
-        var source = eventInterface.GetCustomAttribute<ComEventInterfaceAttribute>().SourceInterface;
+        var (events, source) = Bind(server, eventInterface);
         var recorder = new EventRecorder();
         var e = eventInterface.GetEvents()[0];
         e.AddEventHandler(events, recorder.HandlerFor(e, source));
@@ -96,6 +94,12 @@ public class BTMAudioSrvEventTests
         ((IDisposable)events).Dispose();
 
         Assert.Empty(server.AdvisedSinks(source));
+    }
+
+    private static (object Events, Type Source) Bind(BluetoothManagerStandIn server, Type eventInterface)
+    {
+        var events = typeof(BluetoothManagerStandIn).GetMethod(nameof(BluetoothManagerStandIn.Bind)).MakeGenericMethod(eventInterface).Invoke(server, null);
+        return (events, eventInterface.GetCustomAttribute<ComEventInterfaceAttribute>().SourceInterface);
     }
 
     private static object ArgumentFor(Type type, int seed)
