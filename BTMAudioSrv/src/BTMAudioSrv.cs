@@ -6,13 +6,13 @@ namespace BTMAudioSrv
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// TypeLibType 0x1040 sets the dual and dispatchable flags, so callers can reach these methods
+    /// FDual together with FDispatchable lets callers reach these methods
     /// through the vtable or through IDispatch. For vtable calls, the runtime maps each method to a
     /// slot by where it is declared. Reordering, inserting or removing methods here shifts every
     /// later slot. The Guid must match the interface the service registers, or the cast to this
     /// interface fails.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("63C2A017-0E22-438A-9290-5C1229CC4D48")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("63C2A017-0E22-438A-9290-5C1229CC4D48")]
     public interface IBTMediaService2AudioGateway
     {
         /// <summary>
@@ -47,7 +47,7 @@ namespace BTMAudioSrv
     /// by DispId through IDispatch::Invoke, so a sink's DispIds must match these values. Slot order
     /// does not matter here.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1000), InterfaceType((short) 2), Guid("ADDDBB23-B32C-4004-9899-7786D1CF30F4")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("ADDDBB23-B32C-4004-9899-7786D1CF30F4")]
     public interface IBTMediaService2Events
     {
         /// <summary>
@@ -71,7 +71,7 @@ namespace BTMAudioSrv
     /// This is dual like the audio gateway interface, so the vtable order of its twenty-one methods
     /// must stay as declared.
     /// </summary>
-    [ComImport, Guid("B0A2BF31-E9C2-4714-BAFB-183B7A7A6288"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("B0A2BF31-E9C2-4714-BAFB-183B7A7A6288"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IBTMediaService2HandsFreeUnit
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -157,7 +157,7 @@ namespace BTMAudioSrv
     /// VDPConnectionStateChanged name with the media-service-2 events, but this version has no role
     /// parameter and uses DispId 10.
     /// </summary>
-    [ComImport, Guid("9CA03B60-82DA-4A65-BF82-50735CDD7886"), TypeLibType((short) 0x1000), InterfaceType((short) 2)]
+    [ComImport, Guid("9CA03B60-82DA-4A65-BF82-50735CDD7886"), TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IBTMediaServiceEvents
     {
         [DispId(1)]
@@ -244,7 +244,7 @@ namespace BTMAudioSrv
     /// <summary>
     /// This is a dual interface, so the slot order of its two methods is fixed.
     /// </summary>
-    [Guid("F9D43687-840A-4159-A4D8-C99F00A4E2BC"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("F9D43687-840A-4159-A4D8-C99F00A4E2BC"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IBTRemoteControl
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -255,7 +255,7 @@ namespace BTMAudioSrv
         void RCVSCommand([In] BT_MEDIA_VS_COMMAND eCommand, [In] object[] pInParameters);
     }
 
-    [Guid("DF43CA0B-01B2-40BF-AC82-1E065B5C4FB1"), InterfaceType((short) 2), ComImport, TypeLibType((short) 0x1000)]
+    [Guid("DF43CA0B-01B2-40BF-AC82-1E065B5C4FB1"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IBTRemoteControlEvents
     {
         [DispId(1)]
@@ -269,7 +269,7 @@ namespace BTMAudioSrv
     /// <summary>
     /// Results of RCVSCommand come back asynchronously through this event, not as a return value.
     /// </summary>
-    [Guid("D06B4E3A-C992-40EE-AE09-E5B464ABD9A7"), ComImport, TypeLibType((short) 0x1000), InterfaceType((short) 2)]
+    [Guid("D06B4E3A-C992-40EE-AE09-E5B464ABD9A7"), ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IBTRemoteControlVSEvents
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -285,7 +285,7 @@ namespace BTMAudioSrv
     /// member. Late-bound callers that invoke the object without a member name reach this method,
     /// so both the name and the DispId must stay.
     /// </summary>
-    [Guid("A6A69A1D-2F7F-4896-8BFD-B762C12AFB7D"), DefaultMember("StartVDPSharing"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("A6A69A1D-2F7F-4896-8BFD-B762C12AFB7D"), DefaultMember("StartVDPSharing"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IBTVDPHelper
     {
         [DispId(0)]

@@ -9,7 +9,7 @@ namespace BTMAudioSrv
     /// The default member makes StartVDPSharing the target of DISPID 0, so late-bound callers that
     /// invoke the object without a name reach it.
     /// </summary>
-    [DefaultMember("StartVDPSharing"), ComImport, Guid("97742DEE-BC60-4155-9147-F572BDCE02D4"), TypeLibType((short) 0x402), ClassInterface(ClassInterfaceType.None)]
+    [DefaultMember("StartVDPSharing"), ComImport, Guid("97742DEE-BC60-4155-9147-F572BDCE02D4"), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FAggregatable), ClassInterface(ClassInterfaceType.None)]
     public class CBTVDPHelperClass : IBTVDPHelper, CBTVDPHelper
     {
         /// <summary>

@@ -7,7 +7,7 @@ namespace BTMAudioSrv
   /// class out of type browsers.
   /// </summary>
   [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-  [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Runtime.InteropServices.TypeLibTypeFlags)(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)))]
+  [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
   public sealed class IBTMS2AudioGatewayEvents_SinkHelper : IBTMS2AudioGatewayEvents
   {
     

@@ -8,7 +8,7 @@ namespace BTMAudioSrv
     /// This is a dispinterface, so events are matched by DISPID 1 through 13. Reordering the
     /// members is harmless, but renumbering breaks delivery.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1000), Guid("BE850085-88F1-44DB-AE1C-070D1D65F821"), InterfaceType((short) 2)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("BE850085-88F1-44DB-AE1C-070D1D65F821"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IBTMS2HandsFreeUnitEvents
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

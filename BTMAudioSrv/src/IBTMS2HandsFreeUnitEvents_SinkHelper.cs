@@ -7,7 +7,7 @@ namespace BTMAudioSrv
   /// interface as the only one the service sees, and FHidden hides the class from type browsers.
   /// </summary>
   [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-  [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Runtime.InteropServices.TypeLibTypeFlags)(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)))]
+  [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
   public sealed class IBTMS2HandsFreeUnitEvents_SinkHelper : IBTMS2HandsFreeUnitEvents
   {
     

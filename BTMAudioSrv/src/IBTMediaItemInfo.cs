@@ -9,7 +9,7 @@ namespace BTMAudioSrv
     /// carries a DispId for late binding, so the member order and the IDs 0x1001 to 0x1007 must
     /// both stay fixed.
     /// </summary>
-    [ComImport, Guid("100101B9-D797-4ABB-A004-3E84B54DCE10"), TypeLibType((short) 0x1040)]
+    [ComImport, Guid("100101B9-D797-4ABB-A004-3E84B54DCE10"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IBTMediaItemInfo
     {
         [DispId(0x1001)]

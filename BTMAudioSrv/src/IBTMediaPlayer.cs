@@ -8,7 +8,7 @@ namespace BTMAudioSrv
     /// There is a single member, reached through its vtable slot. The parameter shares its name
     /// with the method, which C# allows.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("BD7EC48B-5988-4D70-8D34-BBEA0DEDB7E1")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("BD7EC48B-5988-4D70-8D34-BBEA0DEDB7E1")]
     public interface IBTMediaPlayer
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(5)]

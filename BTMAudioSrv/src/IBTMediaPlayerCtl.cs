@@ -8,7 +8,7 @@ namespace BTMAudioSrv
     /// The member order fixes the vtable slots, so Register, Unregister and Notify must stay in
     /// this sequence.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("FF28011D-BA79-4DF9-AB67-1091F33F7AC9")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("FF28011D-BA79-4DF9-AB67-1091F33F7AC9")]
     public interface IBTMediaPlayerCtl
     {
         /// <summary>

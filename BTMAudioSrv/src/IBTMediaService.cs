@@ -8,7 +8,7 @@ namespace BTMAudioSrv
     /// For a vtable-bound interface, the declaration order must match the native layout. The gaps
     /// in the DispIds (5 to 11, 0x19, 0x1f) do not add slots.
     /// </summary>
-    [TypeLibType((short) 0x1040), Guid("C8411EEA-F74C-4D9F-B367-688C0ED42AC1"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("C8411EEA-F74C-4D9F-B367-688C0ED42AC1"), ComImport]
     public interface IBTMediaService
     {
         /// <summary>

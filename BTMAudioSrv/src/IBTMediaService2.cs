@@ -8,7 +8,7 @@ namespace BTMAudioSrv
     /// Each call names a profile and role pair, so one service can report and drive several
     /// profiles at once. The slot order must stay as declared.
     /// </summary>
-    [ComImport, TypeLibType((short) 0x1040), Guid("1700B1FA-1060-4EE7-8CBE-B7C896770D47")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("1700B1FA-1060-4EE7-8CBE-B7C896770D47")]
     public interface IBTMediaService2
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -8,7 +8,7 @@ namespace BTMAudioSrv
   /// delegate of the one handler it was made for; the others stay null and their calls do nothing.
   /// </summary>
   [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-  [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Runtime.InteropServices.TypeLibTypeFlags)(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)))]
+  [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
   public sealed class IBTMediaService2Events_SinkHelper : IBTMediaService2Events
   {
     

@@ -165,9 +165,9 @@ namespace BTMAudioSrv
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.ComSourceInterfaces("BTMAudioSrv.IBTRemoteControlEvents\0\0")]
-    [System.Runtime.InteropServices.ClassInterface((short)0)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.Guid("91872AE3-5A5C-434E-9CC0-C5B487D67034")]
-    [System.Runtime.InteropServices.TypeLibType((short)1026)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FAggregatable)]
     public class CBTGenericPluginClass : IBTMediaPlayer, CBTGenericPlugin, IBTRemoteControlEvents_Event
     {
         /// <summary>
@@ -187,9 +187,9 @@ namespace BTMAudioSrv
     /// interfaces it lists.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.ClassInterface((short)0)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.Guid("03DC9051-A76B-4ACC-90CE-2A8D66BB5A56")]
-    [System.Runtime.InteropServices.TypeLibType((short)1026)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FAggregatable)]
     public class CBTMediaPlayerCtlClass : IBTMediaPlayerCtl, CBTMediaPlayerCtl
     {
         /// <summary>
@@ -221,11 +221,11 @@ namespace BTMAudioSrv
     /// a double NUL. Editing the list changes which *_Event interfaces can be subscribed.
     /// </summary>
     [System.Runtime.InteropServices.ComImport()]
-    [System.Runtime.InteropServices.TypeLibType((short)1026)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FAggregatable)]
     [System.Runtime.InteropServices.ComSourceInterfaces("BTMAudioSrv.IBTMediaServiceEvents\0BTMAudioSrv.IBTMediaService2Events\0BTMAudioSrv.IBTMS2Aud" +
         "ioGatewayEvents\0BTMAudioSrv.IBTMS2HandsFreeUnitEvents\0BTMAudioSrv.IBTRemoteContr" +
         "olVSEvents\0\0")]
-    [System.Runtime.InteropServices.ClassInterface((short)0)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.Guid("9AC233E9-AC75-4DB5-85C4-DAB13A484FEA")]
     public class CBTMediaServiceClass : IBTMediaService, CBTMediaService, IBTMediaServiceEvents_Event, IBTMediaService2, IBTMediaService2AudioGateway, IBTMediaService2HandsFreeUnit, IBTRemoteControl, IBTMediaService2Events_Event, IBTMS2AudioGatewayEvents_Event, IBTMS2HandsFreeUnitEvents_Event, IBTRemoteControlVSEvents_Event
     {

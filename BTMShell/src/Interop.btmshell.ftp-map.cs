@@ -11,7 +11,7 @@ namespace BTMShell {
     [ComImport()]
     [GuidAttribute("3EB3EB09-6292-4655-AD76-F5411759CBBB")]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IBTFTPClient {
         
         /// <summary>
@@ -87,7 +87,7 @@ namespace BTMShell {
     [ComImport()]
     [GuidAttribute("E00C65E2-38F7-4556-86C0-C87FF08580B5")]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IBTFTPDevicePermission {
         
         /// <summary>
@@ -110,7 +110,7 @@ namespace BTMShell {
     [ComImport()]
     [GuidAttribute("F7B23E73-393B-41C0-B196-9CC1727D55B6")]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IBTFTPDownloadStreamEvents {
         
         [DispId(1)]
@@ -127,7 +127,7 @@ namespace BTMShell {
     [ComImport()]
     [GuidAttribute("D03A344F-C1A4-44BC-AE9C-ABAAA0D0C743")]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibTypeAttribute(((short)(4288)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IBTFTPFolderCollection : System.Collections.IEnumerable {
         
         /// <summary>
@@ -156,7 +156,7 @@ namespace BTMShell {
     [ComImport()]
     [GuidAttribute("8953FF1A-BC19-49B2-8461-1D8C9C548134")]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibTypeAttribute(((short)(4096)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
     public interface IBTLocalRadioEvents {
         
         [DispId(1)]
@@ -183,7 +183,7 @@ namespace BTMShell {
     [ComImport()]
     [GuidAttribute("F25F9C85-EA84-456B-BFBD-E6815DDCE4F5")]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibTypeAttribute(((short)(4160)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IBTMAPClient {
         
         [DispId(1)]
@@ -233,7 +233,7 @@ namespace BTMShell {
     [ComImport()]
     [GuidAttribute("2C65A084-8A03-40E7-AD39-8FA1AC3B497A")]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibTypeAttribute(((short)(4096)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
     public interface IBTMAPMessageNotification {
         
         [DispId(1)]
@@ -243,7 +243,7 @@ namespace BTMShell {
     [ComImport()]
     [GuidAttribute("ADDDBB23-B32C-4004-9899-7786D1CF30F4")]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibTypeAttribute(((short)(4096)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
     public interface IBTMediaService2Events {
         
         [DispId(1)]
@@ -253,7 +253,7 @@ namespace BTMShell {
     [ComImport()]
     [GuidAttribute("7A5BD8DE-6C23-4D54-8AEC-A9899D790684")]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibTypeAttribute(((short)(4096)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
     public interface IBTMS2AudioGatewayEvents {
         
         [DispId(1)]
@@ -269,7 +269,7 @@ namespace BTMShell {
     [ComImport()]
     [GuidAttribute("BE850085-88F1-44DB-AE1C-070D1D65F821")]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibTypeAttribute(((short)(4096)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FDispatchable)]
     public interface IBTMS2HandsFreeUnitEvents {
         
         [DispId(1)]

@@ -10,7 +10,7 @@ namespace BTMShell {
     [System.Runtime.InteropServices.GuidAttribute("2A8BBFB0-2ADC-4DDC-BCBB-F694A6192905")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("BTMShell.IBTPBAPClientEvents\x00\x00")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(1026)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FAggregatable)]
     public class CBTPBAPClientClass : IBTPBAPClient, CBTPBAPClient, IBTPBAPClientEvents_Event {
         
         /// <summary>
@@ -62,7 +62,7 @@ namespace BTMShell {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("92E24120-795F-477F-B7DE-33481058E236")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(1026)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FAggregatable)]
     public class CBTPBAPFileInfoClass : IBTOBEXFileInfo, CBTPBAPFileInfo {
         
         /// <summary>
@@ -74,13 +74,13 @@ namespace BTMShell {
     }
 
         /// <summary>
-        /// TypeLibTypeAttribute 2 sets only FAppObject, without FCanCreate, unlike the classes
-        /// marked 1026.
+        /// FCanCreate alone, without the FAggregatable that the PBAP and helper classes here
+        /// carry.
         /// </summary>
         [System.Runtime.InteropServices.ComImportAttribute()]
         [System.Runtime.InteropServices.GuidAttribute("D0AA1BE9-4FDA-4881-9879-684861FF0451")]
         [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-        [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+        [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
         public class CBTPhonebookBackupStreamClass : IStream, CBTPhonebookBackupStream {
             
             /// <summary>
@@ -148,7 +148,7 @@ namespace BTMShell {
         [System.Runtime.InteropServices.ComImportAttribute()]
         [System.Runtime.InteropServices.GuidAttribute("C065DD25-FAAA-4858-A87F-A23FB176A344")]
         [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-        [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+        [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
         public class CBTPhonebookRestoreStreamClass : IStream, CBTPhonebookRestoreStream {
             
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -191,7 +191,7 @@ namespace BTMShell {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("3E1B71FB-E22D-45E0-A441-801089CF8548")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(1026)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FAggregatable)]
     public class CBTRunDllHelperClass : IBTRunDllHelper, CBTRunDllHelper {
         
         /// <summary>
@@ -209,7 +209,7 @@ namespace BTMShell {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("F58BA41A-4E86-4005-8408-E57EE951C1E7")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(1026)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FAggregatable)]
     public class CBTSyncHelperClass : IBTSyncHelper, CBTSyncHelper {
         
         [System.Runtime.InteropServices.DispIdAttribute(1)]
@@ -253,7 +253,7 @@ namespace BTMShell {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("373E6B91-19DC-409E-AFEA-AD5F4A8C3DF9")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
         public class CBTThumbnailEncoderClass : IBTThumbnailEncoder, CBTThumbnailEncoder {
             
             /// <summary>
@@ -271,7 +271,7 @@ namespace BTMShell {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("F4F97D11-3113-4C69-9569-F7B0BA494988")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
         public class CBTThumbnailGeneratorClass : IBTThumbnailGenerator, CBTThumbnailGenerator {
             
             /// <summary>
@@ -290,7 +290,7 @@ namespace BTMShell {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("9D843851-50AA-46EE-829A-784DEBA4716C")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
         public class CPropertySheetExtensionClass : IShellPropSheetExt, CPropertySheetExtension {
             
             /// <summary>
@@ -332,12 +332,12 @@ namespace BTMShell {
         }
 
     /// <summary>
-    /// The flag value 4160 is 4096 plus 64, FDispatchable together with FOleAutomation, so these
-    /// interfaces can be reached either through the vtable or through IDispatch.
+    /// FDual together with FDispatchable: these interfaces can be reached either through the vtable
+    /// or through IDispatch.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("D75FFA4F-A00C-4985-AD7D-A6E7B0DE840D")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IBTBPPClient {
         [System.Runtime.InteropServices.DispIdAttribute(1)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -365,7 +365,7 @@ namespace BTMShell {
 
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("C072630E-3302-462D-8CC3-074A8607D373")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IBTBPPHelper {
         [System.Runtime.InteropServices.DispIdAttribute(1)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -397,7 +397,7 @@ namespace BTMShell {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("E0978E10-1D99-46E2-8677-6EC559CD178F")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IBTBackupClient {
         [System.Runtime.InteropServices.DispIdAttribute(1)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -425,7 +425,7 @@ namespace BTMShell {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("8038FCE5-5F70-457A-B3F2-F7C66B0EBC9A")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IBTBatteryStatusEvents {
         
         [System.Runtime.InteropServices.DispIdAttribute(1)]

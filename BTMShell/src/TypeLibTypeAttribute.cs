@@ -14,11 +14,6 @@ namespace System.Runtime.InteropServices
             this.Value = flags;
         }
 
-        public TypeLibTypeAttribute(short flags)
-        {
-            this.Value = (TypeLibTypeFlags)flags;
-        }
-
         public TypeLibTypeFlags Value { get; }
     }
 
@@ -30,6 +25,7 @@ namespace System.Runtime.InteropServices
     {
         FCanCreate = 0x2,
         FHidden = 0x10,
+        FDual = 0x40,
         FNonExtensible = 0x80,
         FAggregatable = 0x400,
         FDispatchable = 0x1000,
