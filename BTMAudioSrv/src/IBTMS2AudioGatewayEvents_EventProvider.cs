@@ -48,7 +48,7 @@ namespace BTMAudioSrv
       // The lookup goes through the container passed to the constructor. A container without this
       // connection point therefore fails here, on the first add, rather than at construction.
       m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-      m_ConnectionPoint = ((IConnectionPoint)(tmp));
+      m_ConnectionPoint = tmp;
       m_aEventSinkHelpers = new ArrayList();
     }
     

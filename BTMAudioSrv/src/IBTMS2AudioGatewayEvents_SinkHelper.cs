@@ -29,7 +29,6 @@ namespace BTMAudioSrv
       {
         this.m_CallAcceptedDelegate(fFlags);
       }
-      return;
     }
     
     public void CallTerminated(int fFlags)
@@ -38,7 +37,6 @@ namespace BTMAudioSrv
       {
         this.m_CallTerminatedDelegate(fFlags);
       }
-      return;
     }
     
     public void CallInitiated(string bstrPhoneNumber)
@@ -47,7 +45,6 @@ namespace BTMAudioSrv
       {
         this.m_CallInitiatedDelegate(bstrPhoneNumber);
       }
-      return;
     }
     
     internal IBTMS2AudioGatewayEvents_SinkHelper()

@@ -52,7 +52,6 @@ namespace BTMAudioSrv
       {
         this.m_RegistrationStatusChangedDelegate(fStatusFlags);
       }
-      return;
     }
     
     public void RoamingStatusChanged(int fStatusFlags)
@@ -61,7 +60,6 @@ namespace BTMAudioSrv
       {
         this.m_RoamingStatusChangedDelegate(fStatusFlags);
       }
-      return;
     }
     
     /// <summary>
@@ -74,7 +72,6 @@ namespace BTMAudioSrv
       {
         this.m_BatteryLevelChangedDelegate(fLevel);
       }
-      return;
     }
     
     public void SignalStrengthChanged(int fLevel)
@@ -83,7 +80,6 @@ namespace BTMAudioSrv
       {
         this.m_SignalStrengthChangedDelegate(fLevel);
       }
-      return;
     }
     
     public void SpeakerGainChanged(int fLevel)
@@ -92,7 +88,6 @@ namespace BTMAudioSrv
       {
         this.m_SpeakerGainChangedDelegate(fLevel);
       }
-      return;
     }
     
     public void MicrophoneGainChanged(int fLevel)
@@ -101,7 +96,6 @@ namespace BTMAudioSrv
       {
         this.m_MicrophoneGainChangedDelegate(fLevel);
       }
-      return;
     }
     
     /// <summary>
@@ -114,7 +108,6 @@ namespace BTMAudioSrv
       {
         this.m_CallWaitingNotificationDelegate(bstrNumber, bstrName);
       }
-      return;
     }
     
     public void CallRingingNotification(string bstrNumber, string bstrName, bool fInBandRing)
@@ -123,7 +116,6 @@ namespace BTMAudioSrv
       {
         this.m_CallRingingNotificationDelegate(bstrNumber, bstrName, fInBandRing);
       }
-      return;
     }
     
     /// <summary>
@@ -136,7 +128,6 @@ namespace BTMAudioSrv
       {
         this.m_CallDialingNotificationDelegate();
       }
-      return;
     }
     
     public void CallAlertingNotification()
@@ -145,7 +136,6 @@ namespace BTMAudioSrv
       {
         this.m_CallAlertingNotificationDelegate();
       }
-      return;
     }
     
     public void CallActiveNotification()
@@ -154,7 +144,6 @@ namespace BTMAudioSrv
       {
         this.m_CallActiveNotificationDelegate();
       }
-      return;
     }
     
     public void CallOnHoldNotification(bool fActive)
@@ -163,7 +152,6 @@ namespace BTMAudioSrv
       {
         this.m_CallOnHoldNotificationDelegate(fActive);
       }
-      return;
     }
     
     public void CallTerminatedNotification()
@@ -172,7 +160,6 @@ namespace BTMAudioSrv
       {
         this.m_CallTerminatedNotificationDelegate();
       }
-      return;
     }
     
     /// <summary>

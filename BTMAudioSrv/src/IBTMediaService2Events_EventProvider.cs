@@ -45,7 +45,7 @@ namespace BTMAudioSrv
       IConnectionPoint tmp;
       tmp = null;
       m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-      m_ConnectionPoint = ((IConnectionPoint)(tmp));
+      m_ConnectionPoint = tmp;
       m_aEventSinkHelpers = new ArrayList();
     }
     

@@ -22,7 +22,6 @@ namespace BTMAudioSrv
       {
         this.m_VDPConnectionStateChangedDelegate(remoteAddress, eRole, connectionState, oldConnectionState);
       }
-      return;
     }
     
     internal IBTMediaService2Events_SinkHelper()

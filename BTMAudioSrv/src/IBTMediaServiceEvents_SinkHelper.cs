@@ -49,7 +49,6 @@ namespace BTMAudioSrv
       {
         this.m_MediaServiceStateChangedDelegate(mediaState);
       }
-      return;
     }
     
     public void A2DPConnectionStateChanged(object[] pAddress, BT_MEDIA_PROFILE_ROLE eRole, BT_MEDIA_PROFILE_CONNECTION_STATE connectionState, BT_MEDIA_PROFILE_CONNECTION_STATE oldConnectionState)
@@ -58,7 +57,6 @@ namespace BTMAudioSrv
       {
         this.m_A2DPConnectionStateChangedDelegate(pAddress, eRole, connectionState, oldConnectionState);
       }
-      return;
     }
     
     public void MediaControl(BT_MEDIA_CONTROL_CODE mCode)
@@ -67,7 +65,6 @@ namespace BTMAudioSrv
       {
         this.m_MediaControlDelegate(mCode);
       }
-      return;
     }
     
     public void AGPConnectionStateChanged(object[] remoteAddress, BT_MEDIA_PROFILE_CONNECTION_STATE connectionState, BT_MEDIA_PROFILE_CONNECTION_STATE oldConnectionState)
@@ -76,7 +73,6 @@ namespace BTMAudioSrv
       {
         this.m_AGPConnectionStateChangedDelegate(remoteAddress, connectionState, oldConnectionState);
       }
-      return;
     }
     
     public void HFAGConnectionStateChanged(object[] remoteAddress, BT_MEDIA_PROFILE_CONNECTION_STATE connectionState, BT_MEDIA_PROFILE_CONNECTION_STATE oldConnectionState)
@@ -85,7 +81,6 @@ namespace BTMAudioSrv
       {
         this.m_HFAGConnectionStateChangedDelegate(remoteAddress, connectionState, oldConnectionState);
       }
-      return;
     }
     
     public void HFAGCallStatusChanged(int callId, BT_MEDIA_HFP_CALL_STATUS callStatus)
@@ -94,7 +89,6 @@ namespace BTMAudioSrv
       {
         this.m_HFAGCallStatusChangedDelegate(callId, callStatus);
       }
-      return;
     }
     
     public void HFAGPropertiesRequested(BT_MEDIA_HFP_AG_PROPERTIES requestedProperty)
@@ -103,7 +97,6 @@ namespace BTMAudioSrv
       {
         this.m_HFAGPropertiesRequestedDelegate(requestedProperty);
       }
-      return;
     }
     
     public void HFAGDTMFRequested(string dtmf)
@@ -112,7 +105,6 @@ namespace BTMAudioSrv
       {
         this.m_HFAGDTMFRequestedDelegate(dtmf);
       }
-      return;
     }
     
     public void MediaDeviceStateChanged(BT_MEDIA_DEVICE_TYPE devtype, BT_MEDIA_DEVICE_STATE devstate)
@@ -121,7 +113,6 @@ namespace BTMAudioSrv
       {
         this.m_MediaDeviceStateChangedDelegate(devtype, devstate);
       }
-      return;
     }
     
     public void VDPConnectionStateChanged(object[] remoteAddress, BT_MEDIA_PROFILE_CONNECTION_STATE connectionState, BT_MEDIA_PROFILE_CONNECTION_STATE oldConnectionState)
@@ -130,7 +121,6 @@ namespace BTMAudioSrv
       {
         this.m_VDPConnectionStateChangedDelegate(remoteAddress, connectionState, oldConnectionState);
       }
-      return;
     }
     
     public void AVDTProfileChanged(BT_MEDIA_PROFILE new_profile)
@@ -139,7 +129,6 @@ namespace BTMAudioSrv
       {
         this.m_AVDTProfileChangedDelegate(new_profile);
       }
-      return;
     }
     
     public void AVRCPPlayStatusRequest()
@@ -148,7 +137,6 @@ namespace BTMAudioSrv
       {
         this.m_AVRCPPlayStatusRequestDelegate();
       }
-      return;
     }
     
     public void AVRCPMediaNameRequest()
@@ -157,7 +145,6 @@ namespace BTMAudioSrv
       {
         this.m_AVRCPMediaNameRequestDelegate();
       }
-      return;
     }
     
     public void HFUnitConnectionStateChanged(object[] remoteAddress, BT_MEDIA_PROFILE_CONNECTION_STATE connectionState, BT_MEDIA_PROFILE_CONNECTION_STATE oldConnectionState)
@@ -166,7 +153,6 @@ namespace BTMAudioSrv
       {
         this.m_HFUnitConnectionStateChangedDelegate(remoteAddress, connectionState, oldConnectionState);
       }
-      return;
     }
     
     internal IBTMediaServiceEvents_SinkHelper()

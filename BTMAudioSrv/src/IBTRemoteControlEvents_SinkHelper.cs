@@ -22,7 +22,6 @@ namespace BTMAudioSrv
       {
         this.m_RemoteControlIndicationDelegate(mCode);
       }
-      return;
     }
     
     internal IBTRemoteControlEvents_SinkHelper()

@@ -22,7 +22,6 @@ namespace BTMAudioSrv
       {
         this.m_RCVSCommandCompleteDelegate(eCommand, pOutParameters);
       }
-      return;
     }
     
     internal IBTRemoteControlVSEvents_SinkHelper()

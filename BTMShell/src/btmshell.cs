@@ -23,15 +23,12 @@ namespace BTMShell
             if (this.m_OnProgressDelegate != null)
             {
                 this.m_OnProgressDelegate.Invoke(progress, total);
-                return;
             }
         }
         internal IBTFTPDownloadStreamEvents_SinkHelper()
-            : base()
         {
             this.m_dwCookie = 0;
             this.m_OnProgressDelegate = null;
-            return;
         }
     }
     internal sealed partial class IBTFTPDownloadStreamEvents_EventProvider : BTMShell.IBTFTPDownloadStreamEvents_Event, System.IDisposable
@@ -50,9 +47,8 @@ namespace BTMShell
             // FindConnectionPoint fails if the container does not expose this interface. In that
             // case the add throws and nothing is subscribed.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref connectionPointIid, out connectionPoint);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)connectionPoint;
+            this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
-            return;
         }
         public event BTMShell.IBTFTPDownloadStreamEvents_OnProgressEventHandler OnProgress
         {
@@ -82,7 +78,6 @@ namespace BTMShell
                     // Each add creates its own sink and COM connection. Adding the same delegate
                     // twice gives two callbacks per event.
                     this.m_aEventSinkHelpers.Add(sinkHelper);
-                    return;
                 }
                 finally
                 {
@@ -128,7 +123,6 @@ namespace BTMShell
                             }
                         }
                     }
-                    return;
                 }
                 finally
                 {
@@ -137,18 +131,15 @@ namespace BTMShell
             }
         }
         public IBTFTPDownloadStreamEvents_EventProvider(object container)
-            : base()
         {
             // The cast throws InvalidCastException when the object is not an
             // IConnectionPointContainer. Nothing else is queried until an event handler is added.
             this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
-            return;
         }
         public void Dispose()
         {
             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
             System.GC.SuppressFinalize(this);
-            return;
         }
     }
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
@@ -168,15 +159,12 @@ namespace BTMShell
             if (this.m_PBAPFileInfoChangedDelegate != null)
             {
                 this.m_PBAPFileInfoChangedDelegate.Invoke(info);
-                return;
             }
         }
         internal IBTPBAPClientEvents_SinkHelper()
-            : base()
         {
             this.m_dwCookie = 0;
             this.m_PBAPFileInfoChangedDelegate = null;
-            return;
         }
     }
     internal sealed partial class IBTPBAPClientEvents_EventProvider : BTMShell.IBTPBAPClientEvents_Event, System.IDisposable
@@ -189,9 +177,8 @@ namespace BTMShell
             System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
             System.Guid connectionPointIid = new System.Guid(new byte[] { 24, 15, 181, 217, 60, 9, 225, 69, 140, 231, 58, 30, 149, 136, 87, 218 });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref connectionPointIid, out connectionPoint);
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)connectionPoint;
+            this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
-            return;
         }
         public event BTMShell.IBTPBAPClientEvents_PBAPFileInfoChangedEventHandler PBAPFileInfoChanged
         {
@@ -212,7 +199,6 @@ namespace BTMShell
                     sinkHelper.m_dwCookie = cookie;
                     sinkHelper.m_PBAPFileInfoChangedDelegate = value;
                     this.m_aEventSinkHelpers.Add(sinkHelper);
-                    return;
                 }
                 finally
                 {
@@ -252,7 +238,6 @@ namespace BTMShell
                             }
                         }
                     }
-                    return;
                 }
                 finally
                 {
@@ -261,18 +246,15 @@ namespace BTMShell
             }
         }
         public IBTPBAPClientEvents_EventProvider(object container)
-            : base()
         {
             // Throws InvalidCastException for a container without connection point support. The
             // lookup is deferred to the first add.
             this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
-            return;
         }
         public void Dispose()
         {
             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(this, null);
             System.GC.SuppressFinalize(this);
-            return;
         }
     }
 
