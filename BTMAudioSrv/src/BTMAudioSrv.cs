@@ -43,9 +43,9 @@ namespace BTMAudioSrv
     }
 
     /// <summary>
-    /// InterfaceType 2 makes this a dispatch-only event interface. The service raises these events
-    /// by DispId through IDispatch::Invoke, so a sink's DispIds must match these values. Slot order
-    /// does not matter here.
+    /// InterfaceIsIDispatch makes this a dispatch-only event interface. The service raises these
+    /// events by DispId through IDispatch::Invoke, so a sink's DispIds must match these values. Slot
+    /// order does not matter here.
     /// </summary>
     [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("ADDDBB23-B32C-4004-9899-7786D1CF30F4")]
     public interface IBTMediaService2Events

@@ -5,8 +5,8 @@ namespace BTMAudioSrv
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// Interface type 2 marks this as a dispinterface, so the source fires these events by DISPID
-    /// and not by vtable slot. Changing an ID breaks delivery.
+    /// InterfaceIsIDispatch marks this as a dispinterface, so the source fires these events by
+    /// DISPID and not by vtable slot. Changing an ID breaks delivery.
     /// </summary>
     [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), Guid("7A5BD8DE-6C23-4D54-8AEC-A9899D790684"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IBTMS2AudioGatewayEvents
